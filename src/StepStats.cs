@@ -742,4 +742,936 @@ namespace Tensorboard
 
   }
 
+
+  public static class StepStatsReflection {
+
+    #region Descriptor
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static StepStatsReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "Cil0ZW5zb3Jib2FyZC9jb21wYXQvcHJvdG8vc3RlcF9zdGF0cy5wcm90bxIL",
+            "dGVuc29yYm9hcmQaNXRlbnNvcmJvYXJkL2NvbXBhdC9wcm90by9hbGxvY2F0",
+            "aW9uX2Rlc2NyaXB0aW9uLnByb3RvGjF0ZW5zb3Jib2FyZC9jb21wYXQvcHJv",
+            "dG8vdGVuc29yX2Rlc2NyaXB0aW9uLnByb3RvIj0KEEFsbG9jYXRpb25SZWNv",
+            "cmQSFAoMYWxsb2NfbWljcm9zGAEgASgDEhMKC2FsbG9jX2J5dGVzGAIgASgD",
+            "IsUBChNBbGxvY2F0b3JNZW1vcnlVc2VkEhYKDmFsbG9jYXRvcl9uYW1lGAEg",
+            "ASgJEhMKC3RvdGFsX2J5dGVzGAIgASgDEhIKCnBlYWtfYnl0ZXMYAyABKAMS",
+            "EgoKbGl2ZV9ieXRlcxgEIAEoAxI5ChJhbGxvY2F0aW9uX3JlY29yZHMYBiAD",
+            "KAsyHS50ZW5zb3Jib2FyZC5BbGxvY2F0aW9uUmVjb3JkEh4KFmFsbG9jYXRv",
+            "cl9ieXRlc19pbl91c2UYBSABKAMiVgoKTm9kZU91dHB1dBIMCgRzbG90GAEg",
+            "ASgFEjoKEnRlbnNvcl9kZXNjcmlwdGlvbhgDIAEoCzIeLnRlbnNvcmJvYXJk",
+            "LlRlbnNvckRlc2NyaXB0aW9uIuwBCgtNZW1vcnlTdGF0cxIYChB0ZW1wX21l",
+            "bW9yeV9zaXplGAEgASgDEh4KFnBlcnNpc3RlbnRfbWVtb3J5X3NpemUYAyAB",
+            "KAMSIwobcGVyc2lzdGVudF90ZW5zb3JfYWxsb2NfaWRzGAUgAygDEiMKF2Rl",
+            "dmljZV90ZW1wX21lbW9yeV9zaXplGAIgASgDQgIYARIpCh1kZXZpY2VfcGVy",
+            "c2lzdGVudF9tZW1vcnlfc2l6ZRgEIAEoA0ICGAESLgoiZGV2aWNlX3BlcnNp",
+            "c3RlbnRfdGVuc29yX2FsbG9jX2lkcxgGIAMoA0ICGAEiogQKDU5vZGVFeGVj",
+            "U3RhdHMSEQoJbm9kZV9uYW1lGAEgASgJEhgKEGFsbF9zdGFydF9taWNyb3MY",
+            "AiABKAMSGwoTb3Bfc3RhcnRfcmVsX21pY3JvcxgDIAEoAxIZChFvcF9lbmRf",
+            "cmVsX21pY3JvcxgEIAEoAxIaChJhbGxfZW5kX3JlbF9taWNyb3MYBSABKAMS",
+            "MAoGbWVtb3J5GAYgAygLMiAudGVuc29yYm9hcmQuQWxsb2NhdG9yTWVtb3J5",
+            "VXNlZBInCgZvdXRwdXQYByADKAsyFy50ZW5zb3Jib2FyZC5Ob2RlT3V0cHV0",
+            "EhYKDnRpbWVsaW5lX2xhYmVsGAggASgJEhgKEHNjaGVkdWxlZF9taWNyb3MY",
+            "CSABKAMSEQoJdGhyZWFkX2lkGAogASgNEj0KEXJlZmVyZW5jZWRfdGVuc29y",
+            "GAsgAygLMiIudGVuc29yYm9hcmQuQWxsb2NhdGlvbkRlc2NyaXB0aW9uEi4K",
+            "DG1lbW9yeV9zdGF0cxgMIAEoCzIYLnRlbnNvcmJvYXJkLk1lbW9yeVN0YXRz",
+            "EhcKD2FsbF9zdGFydF9uYW5vcxgNIAEoAxIaChJvcF9zdGFydF9yZWxfbmFu",
+            "b3MYDiABKAMSGAoQb3BfZW5kX3JlbF9uYW5vcxgPIAEoAxIZChFhbGxfZW5k",
+            "X3JlbF9uYW5vcxgQIAEoAxIXCg9zY2hlZHVsZWRfbmFub3MYESABKAMiygEK",
+            "D0RldmljZVN0ZXBTdGF0cxIOCgZkZXZpY2UYASABKAkSLgoKbm9kZV9zdGF0",
+            "cxgCIAMoCzIaLnRlbnNvcmJvYXJkLk5vZGVFeGVjU3RhdHMSQwoMdGhyZWFk",
+            "X25hbWVzGAMgAygLMi0udGVuc29yYm9hcmQuRGV2aWNlU3RlcFN0YXRzLlRo",
+            "cmVhZE5hbWVzRW50cnkaMgoQVGhyZWFkTmFtZXNFbnRyeRILCgNrZXkYASAB",
+            "KA0SDQoFdmFsdWUYAiABKAk6AjgBIjwKCVN0ZXBTdGF0cxIvCglkZXZfc3Rh",
+            "dHMYASADKAsyHC50ZW5zb3Jib2FyZC5EZXZpY2VTdGVwU3RhdHNiBnByb3Rv",
+            "Mw=="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Tensorboard.AllocationDescriptionReflection.Descriptor, global::Tensorboard.TensorDescriptionReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.AllocationRecord), global::Tensorboard.AllocationRecord.Parser, new[]{ "AllocMicros", "AllocBytes" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.AllocatorMemoryUsed), global::Tensorboard.AllocatorMemoryUsed.Parser, new[]{ "AllocatorName", "TotalBytes", "PeakBytes", "LiveBytes", "AllocationRecords", "AllocatorBytesInUse" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.NodeOutput), global::Tensorboard.NodeOutput.Parser, new[]{ "Slot", "TensorDescription" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.MemoryStats), global::Tensorboard.MemoryStats.Parser, new[]{ "TempMemorySize", "PersistentMemorySize", "PersistentTensorAllocIds", "DeviceTempMemorySize", "DevicePersistentMemorySize", "DevicePersistentTensorAllocIds" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.NodeExecStats), global::Tensorboard.NodeExecStats.Parser, new[]{ "NodeName", "AllStartMicros", "OpStartRelMicros", "OpEndRelMicros", "AllEndRelMicros", "Memory", "Output", "TimelineLabel", "ScheduledMicros", "ThreadId", "ReferencedTensor", "MemoryStats", "AllStartNanos", "OpStartRelNanos", "OpEndRelNanos", "AllEndRelNanos", "ScheduledNanos" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.DeviceStepStats), global::Tensorboard.DeviceStepStats.Parser, new[]{ "Device", "NodeStats", "ThreadNames" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.StepStats), global::Tensorboard.StepStats.Parser, new[]{ "DevStats" }, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
+  #region Messages
+  public sealed class AllocationRecord : pb::IMessage<AllocationRecord> {
+    private static readonly pb::MessageParser<AllocationRecord> _parser = new pb::MessageParser<AllocationRecord>(() => new AllocationRecord());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<AllocationRecord> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.StepStatsReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AllocationRecord() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AllocationRecord(AllocationRecord other) : this() {
+      allocMicros_ = other.allocMicros_;
+      allocBytes_ = other.allocBytes_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AllocationRecord Clone() {
+      return new AllocationRecord(this);
+    }
+
+    public const int AllocMicrosFieldNumber = 1;
+    private long allocMicros_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long AllocMicros {
+      get { return allocMicros_; }
+      set {
+        allocMicros_ = value;
+      }
+    }
+
+    public const int AllocBytesFieldNumber = 2;
+    private long allocBytes_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long AllocBytes {
+      get { return allocBytes_; }
+      set {
+        allocBytes_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as AllocationRecord);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(AllocationRecord other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AllocMicros != other.AllocMicros) return false;
+      if (AllocBytes != other.AllocBytes) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AllocMicros != 0L) hash ^= AllocMicros.GetHashCode();
+      if (AllocBytes != 0L) hash ^= AllocBytes.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (AllocMicros != 0L) {
+        output.WriteRawTag(8);
+        output.WriteInt64(AllocMicros);
+      }
+      if (AllocBytes != 0L) {
+        output.WriteRawTag(16);
+        output.WriteInt64(AllocBytes);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (AllocMicros != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(AllocMicros);
+      }
+      if (AllocBytes != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(AllocBytes);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(AllocationRecord other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AllocMicros != 0L) {
+        AllocMicros = other.AllocMicros;
+      }
+      if (other.AllocBytes != 0L) {
+        AllocBytes = other.AllocBytes;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            AllocMicros = input.ReadInt64();
+            break;
+          }
+          case 16: {
+            AllocBytes = input.ReadInt64();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class NodeExecStats : pb::IMessage<NodeExecStats> {
+    private static readonly pb::MessageParser<NodeExecStats> _parser = new pb::MessageParser<NodeExecStats>(() => new NodeExecStats());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<NodeExecStats> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.StepStatsReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public NodeExecStats() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public NodeExecStats(NodeExecStats other) : this() {
+      nodeName_ = other.nodeName_;
+      allStartMicros_ = other.allStartMicros_;
+      opStartRelMicros_ = other.opStartRelMicros_;
+      opEndRelMicros_ = other.opEndRelMicros_;
+      allEndRelMicros_ = other.allEndRelMicros_;
+      memory_ = other.memory_.Clone();
+      output_ = other.output_.Clone();
+      timelineLabel_ = other.timelineLabel_;
+      scheduledMicros_ = other.scheduledMicros_;
+      threadId_ = other.threadId_;
+      referencedTensor_ = other.referencedTensor_.Clone();
+      memoryStats_ = other.memoryStats_ != null ? other.memoryStats_.Clone() : null;
+      allStartNanos_ = other.allStartNanos_;
+      opStartRelNanos_ = other.opStartRelNanos_;
+      opEndRelNanos_ = other.opEndRelNanos_;
+      allEndRelNanos_ = other.allEndRelNanos_;
+      scheduledNanos_ = other.scheduledNanos_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public NodeExecStats Clone() {
+      return new NodeExecStats(this);
+    }
+
+    public const int NodeNameFieldNumber = 1;
+    private string nodeName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string NodeName {
+      get { return nodeName_; }
+      set {
+        nodeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int AllStartMicrosFieldNumber = 2;
+    private long allStartMicros_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long AllStartMicros {
+      get { return allStartMicros_; }
+      set {
+        allStartMicros_ = value;
+      }
+    }
+
+    public const int OpStartRelMicrosFieldNumber = 3;
+    private long opStartRelMicros_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long OpStartRelMicros {
+      get { return opStartRelMicros_; }
+      set {
+        opStartRelMicros_ = value;
+      }
+    }
+
+    public const int OpEndRelMicrosFieldNumber = 4;
+    private long opEndRelMicros_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long OpEndRelMicros {
+      get { return opEndRelMicros_; }
+      set {
+        opEndRelMicros_ = value;
+      }
+    }
+
+    public const int AllEndRelMicrosFieldNumber = 5;
+    private long allEndRelMicros_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long AllEndRelMicros {
+      get { return allEndRelMicros_; }
+      set {
+        allEndRelMicros_ = value;
+      }
+    }
+
+    public const int MemoryFieldNumber = 6;
+    private static readonly pb::FieldCodec<global::Tensorboard.AllocatorMemoryUsed> _repeated_memory_codec
+        = pb::FieldCodec.ForMessage(50, global::Tensorboard.AllocatorMemoryUsed.Parser);
+    private readonly pbc::RepeatedField<global::Tensorboard.AllocatorMemoryUsed> memory_ = new pbc::RepeatedField<global::Tensorboard.AllocatorMemoryUsed>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::Tensorboard.AllocatorMemoryUsed> Memory {
+      get { return memory_; }
+    }
+
+    public const int OutputFieldNumber = 7;
+    private static readonly pb::FieldCodec<global::Tensorboard.NodeOutput> _repeated_output_codec
+        = pb::FieldCodec.ForMessage(58, global::Tensorboard.NodeOutput.Parser);
+    private readonly pbc::RepeatedField<global::Tensorboard.NodeOutput> output_ = new pbc::RepeatedField<global::Tensorboard.NodeOutput>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::Tensorboard.NodeOutput> Output {
+      get { return output_; }
+    }
+
+    public const int TimelineLabelFieldNumber = 8;
+    private string timelineLabel_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string TimelineLabel {
+      get { return timelineLabel_; }
+      set {
+        timelineLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int ScheduledMicrosFieldNumber = 9;
+    private long scheduledMicros_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long ScheduledMicros {
+      get { return scheduledMicros_; }
+      set {
+        scheduledMicros_ = value;
+      }
+    }
+
+    public const int ThreadIdFieldNumber = 10;
+    private uint threadId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public uint ThreadId {
+      get { return threadId_; }
+      set {
+        threadId_ = value;
+      }
+    }
+
+    public const int ReferencedTensorFieldNumber = 11;
+    private static readonly pb::FieldCodec<global::Tensorboard.AllocationDescription> _repeated_referencedTensor_codec
+        = pb::FieldCodec.ForMessage(90, global::Tensorboard.AllocationDescription.Parser);
+    private readonly pbc::RepeatedField<global::Tensorboard.AllocationDescription> referencedTensor_ = new pbc::RepeatedField<global::Tensorboard.AllocationDescription>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::Tensorboard.AllocationDescription> ReferencedTensor {
+      get { return referencedTensor_; }
+    }
+
+    public const int MemoryStatsFieldNumber = 12;
+    private global::Tensorboard.MemoryStats memoryStats_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.MemoryStats MemoryStats {
+      get { return memoryStats_; }
+      set {
+        memoryStats_ = value;
+      }
+    }
+
+    public const int AllStartNanosFieldNumber = 13;
+    private long allStartNanos_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long AllStartNanos {
+      get { return allStartNanos_; }
+      set {
+        allStartNanos_ = value;
+      }
+    }
+
+    public const int OpStartRelNanosFieldNumber = 14;
+    private long opStartRelNanos_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long OpStartRelNanos {
+      get { return opStartRelNanos_; }
+      set {
+        opStartRelNanos_ = value;
+      }
+    }
+
+    public const int OpEndRelNanosFieldNumber = 15;
+    private long opEndRelNanos_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long OpEndRelNanos {
+      get { return opEndRelNanos_; }
+      set {
+        opEndRelNanos_ = value;
+      }
+    }
+
+    public const int AllEndRelNanosFieldNumber = 16;
+    private long allEndRelNanos_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long AllEndRelNanos {
+      get { return allEndRelNanos_; }
+      set {
+        allEndRelNanos_ = value;
+      }
+    }
+
+    public const int ScheduledNanosFieldNumber = 17;
+    private long scheduledNanos_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long ScheduledNanos {
+      get { return scheduledNanos_; }
+      set {
+        scheduledNanos_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as NodeExecStats);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(NodeExecStats other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (NodeName != other.NodeName) return false;
+      if (AllStartMicros != other.AllStartMicros) return false;
+      if (OpStartRelMicros != other.OpStartRelMicros) return false;
+      if (OpEndRelMicros != other.OpEndRelMicros) return false;
+      if (AllEndRelMicros != other.AllEndRelMicros) return false;
+      if(!memory_.Equals(other.memory_)) return false;
+      if(!output_.Equals(other.output_)) return false;
+      if (TimelineLabel != other.TimelineLabel) return false;
+      if (ScheduledMicros != other.ScheduledMicros) return false;
+      if (ThreadId != other.ThreadId) return false;
+      if(!referencedTensor_.Equals(other.referencedTensor_)) return false;
+      if (!object.Equals(MemoryStats, other.MemoryStats)) return false;
+      if (AllStartNanos != other.AllStartNanos) return false;
+      if (OpStartRelNanos != other.OpStartRelNanos) return false;
+      if (OpEndRelNanos != other.OpEndRelNanos) return false;
+      if (AllEndRelNanos != other.AllEndRelNanos) return false;
+      if (ScheduledNanos != other.ScheduledNanos) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (NodeName.Length != 0) hash ^= NodeName.GetHashCode();
+      if (AllStartMicros != 0L) hash ^= AllStartMicros.GetHashCode();
+      if (OpStartRelMicros != 0L) hash ^= OpStartRelMicros.GetHashCode();
+      if (OpEndRelMicros != 0L) hash ^= OpEndRelMicros.GetHashCode();
+      if (AllEndRelMicros != 0L) hash ^= AllEndRelMicros.GetHashCode();
+      hash ^= memory_.GetHashCode();
+      hash ^= output_.GetHashCode();
+      if (TimelineLabel.Length != 0) hash ^= TimelineLabel.GetHashCode();
+      if (ScheduledMicros != 0L) hash ^= ScheduledMicros.GetHashCode();
+      if (ThreadId != 0) hash ^= ThreadId.GetHashCode();
+      hash ^= referencedTensor_.GetHashCode();
+      if (memoryStats_ != null) hash ^= MemoryStats.GetHashCode();
+      if (AllStartNanos != 0L) hash ^= AllStartNanos.GetHashCode();
+      if (OpStartRelNanos != 0L) hash ^= OpStartRelNanos.GetHashCode();
+      if (OpEndRelNanos != 0L) hash ^= OpEndRelNanos.GetHashCode();
+      if (AllEndRelNanos != 0L) hash ^= AllEndRelNanos.GetHashCode();
+      if (ScheduledNanos != 0L) hash ^= ScheduledNanos.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (NodeName.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(NodeName);
+      }
+      if (AllStartMicros != 0L) {
+        output.WriteRawTag(16);
+        output.WriteInt64(AllStartMicros);
+      }
+      if (OpStartRelMicros != 0L) {
+        output.WriteRawTag(24);
+        output.WriteInt64(OpStartRelMicros);
+      }
+      if (OpEndRelMicros != 0L) {
+        output.WriteRawTag(32);
+        output.WriteInt64(OpEndRelMicros);
+      }
+      if (AllEndRelMicros != 0L) {
+        output.WriteRawTag(40);
+        output.WriteInt64(AllEndRelMicros);
+      }
+      memory_.WriteTo(output, _repeated_memory_codec);
+      output_.WriteTo(output, _repeated_output_codec);
+      if (TimelineLabel.Length != 0) {
+        output.WriteRawTag(66);
+        output.WriteString(TimelineLabel);
+      }
+      if (ScheduledMicros != 0L) {
+        output.WriteRawTag(72);
+        output.WriteInt64(ScheduledMicros);
+      }
+      if (ThreadId != 0) {
+        output.WriteRawTag(80);
+        output.WriteUInt32(ThreadId);
+      }
+      referencedTensor_.WriteTo(output, _repeated_referencedTensor_codec);
+      if (memoryStats_ != null) {
+        output.WriteRawTag(98);
+        output.WriteMessage(MemoryStats);
+      }
+      if (AllStartNanos != 0L) {
+        output.WriteRawTag(104);
+        output.WriteInt64(AllStartNanos);
+      }
+      if (OpStartRelNanos != 0L) {
+        output.WriteRawTag(112);
+        output.WriteInt64(OpStartRelNanos);
+      }
+      if (OpEndRelNanos != 0L) {
+        output.WriteRawTag(120);
+        output.WriteInt64(OpEndRelNanos);
+      }
+      if (AllEndRelNanos != 0L) {
+        output.WriteRawTag(128, 1);
+        output.WriteInt64(AllEndRelNanos);
+      }
+      if (ScheduledNanos != 0L) {
+        output.WriteRawTag(136, 1);
+        output.WriteInt64(ScheduledNanos);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (NodeName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(NodeName);
+      }
+      if (AllStartMicros != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(AllStartMicros);
+      }
+      if (OpStartRelMicros != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(OpStartRelMicros);
+      }
+      if (OpEndRelMicros != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(OpEndRelMicros);
+      }
+      if (AllEndRelMicros != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(AllEndRelMicros);
+      }
+      size += memory_.CalculateSize(_repeated_memory_codec);
+      size += output_.CalculateSize(_repeated_output_codec);
+      if (TimelineLabel.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(TimelineLabel);
+      }
+      if (ScheduledMicros != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(ScheduledMicros);
+      }
+      if (ThreadId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(ThreadId);
+      }
+      size += referencedTensor_.CalculateSize(_repeated_referencedTensor_codec);
+      if (memoryStats_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(MemoryStats);
+      }
+      if (AllStartNanos != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(AllStartNanos);
+      }
+      if (OpStartRelNanos != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(OpStartRelNanos);
+      }
+      if (OpEndRelNanos != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(OpEndRelNanos);
+      }
+      if (AllEndRelNanos != 0L) {
+        size += 2 + pb::CodedOutputStream.ComputeInt64Size(AllEndRelNanos);
+      }
+      if (ScheduledNanos != 0L) {
+        size += 2 + pb::CodedOutputStream.ComputeInt64Size(ScheduledNanos);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(NodeExecStats other) {
+      if (other == null) {
+        return;
+      }
+      if (other.NodeName.Length != 0) {
+        NodeName = other.NodeName;
+      }
+      if (other.AllStartMicros != 0L) {
+        AllStartMicros = other.AllStartMicros;
+      }
+      if (other.OpStartRelMicros != 0L) {
+        OpStartRelMicros = other.OpStartRelMicros;
+      }
+      if (other.OpEndRelMicros != 0L) {
+        OpEndRelMicros = other.OpEndRelMicros;
+      }
+      if (other.AllEndRelMicros != 0L) {
+        AllEndRelMicros = other.AllEndRelMicros;
+      }
+      memory_.Add(other.memory_);
+      output_.Add(other.output_);
+      if (other.TimelineLabel.Length != 0) {
+        TimelineLabel = other.TimelineLabel;
+      }
+      if (other.ScheduledMicros != 0L) {
+        ScheduledMicros = other.ScheduledMicros;
+      }
+      if (other.ThreadId != 0) {
+        ThreadId = other.ThreadId;
+      }
+      referencedTensor_.Add(other.referencedTensor_);
+      if (other.memoryStats_ != null) {
+        if (memoryStats_ == null) {
+          MemoryStats = new global::Tensorboard.MemoryStats();
+        }
+        MemoryStats.MergeFrom(other.MemoryStats);
+      }
+      if (other.AllStartNanos != 0L) {
+        AllStartNanos = other.AllStartNanos;
+      }
+      if (other.OpStartRelNanos != 0L) {
+        OpStartRelNanos = other.OpStartRelNanos;
+      }
+      if (other.OpEndRelNanos != 0L) {
+        OpEndRelNanos = other.OpEndRelNanos;
+      }
+      if (other.AllEndRelNanos != 0L) {
+        AllEndRelNanos = other.AllEndRelNanos;
+      }
+      if (other.ScheduledNanos != 0L) {
+        ScheduledNanos = other.ScheduledNanos;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            NodeName = input.ReadString();
+            break;
+          }
+          case 16: {
+            AllStartMicros = input.ReadInt64();
+            break;
+          }
+          case 24: {
+            OpStartRelMicros = input.ReadInt64();
+            break;
+          }
+          case 32: {
+            OpEndRelMicros = input.ReadInt64();
+            break;
+          }
+          case 40: {
+            AllEndRelMicros = input.ReadInt64();
+            break;
+          }
+          case 50: {
+            memory_.AddEntriesFrom(input, _repeated_memory_codec);
+            break;
+          }
+          case 58: {
+            output_.AddEntriesFrom(input, _repeated_output_codec);
+            break;
+          }
+          case 66: {
+            TimelineLabel = input.ReadString();
+            break;
+          }
+          case 72: {
+            ScheduledMicros = input.ReadInt64();
+            break;
+          }
+          case 80: {
+            ThreadId = input.ReadUInt32();
+            break;
+          }
+          case 90: {
+            referencedTensor_.AddEntriesFrom(input, _repeated_referencedTensor_codec);
+            break;
+          }
+          case 98: {
+            if (memoryStats_ == null) {
+              MemoryStats = new global::Tensorboard.MemoryStats();
+            }
+            input.ReadMessage(MemoryStats);
+            break;
+          }
+          case 104: {
+            AllStartNanos = input.ReadInt64();
+            break;
+          }
+          case 112: {
+            OpStartRelNanos = input.ReadInt64();
+            break;
+          }
+          case 120: {
+            OpEndRelNanos = input.ReadInt64();
+            break;
+          }
+          case 128: {
+            AllEndRelNanos = input.ReadInt64();
+            break;
+          }
+          case 136: {
+            ScheduledNanos = input.ReadInt64();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class DeviceStepStats : pb::IMessage<DeviceStepStats> {
+    private static readonly pb::MessageParser<DeviceStepStats> _parser = new pb::MessageParser<DeviceStepStats>(() => new DeviceStepStats());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<DeviceStepStats> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.StepStatsReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public DeviceStepStats() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public DeviceStepStats(DeviceStepStats other) : this() {
+      device_ = other.device_;
+      nodeStats_ = other.nodeStats_.Clone();
+      threadNames_ = other.threadNames_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public DeviceStepStats Clone() {
+      return new DeviceStepStats(this);
+    }
+
+    public const int DeviceFieldNumber = 1;
+    private string device_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Device {
+      get { return device_; }
+      set {
+        device_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int NodeStatsFieldNumber = 2;
+    private static readonly pb::FieldCodec<global::Tensorboard.NodeExecStats> _repeated_nodeStats_codec
+        = pb::FieldCodec.ForMessage(18, global::Tensorboard.NodeExecStats.Parser);
+    private readonly pbc::RepeatedField<global::Tensorboard.NodeExecStats> nodeStats_ = new pbc::RepeatedField<global::Tensorboard.NodeExecStats>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::Tensorboard.NodeExecStats> NodeStats {
+      get { return nodeStats_; }
+    }
+
+    public const int ThreadNamesFieldNumber = 3;
+    private static readonly pbc::MapField<uint, string>.Codec _map_threadNames_codec
+        = new pbc::MapField<uint, string>.Codec(pb::FieldCodec.ForUInt32(8, 0), pb::FieldCodec.ForString(18, ""), 26);
+    private readonly pbc::MapField<uint, string> threadNames_ = new pbc::MapField<uint, string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::MapField<uint, string> ThreadNames {
+      get { return threadNames_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as DeviceStepStats);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(DeviceStepStats other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Device != other.Device) return false;
+      if(!nodeStats_.Equals(other.nodeStats_)) return false;
+      if (!ThreadNames.Equals(other.ThreadNames)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Device.Length != 0) hash ^= Device.GetHashCode();
+      hash ^= nodeStats_.GetHashCode();
+      hash ^= ThreadNames.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Device.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Device);
+      }
+      nodeStats_.WriteTo(output, _repeated_nodeStats_codec);
+      threadNames_.WriteTo(output, _map_threadNames_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Device.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Device);
+      }
+      size += nodeStats_.CalculateSize(_repeated_nodeStats_codec);
+      size += threadNames_.CalculateSize(_map_threadNames_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(DeviceStepStats other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Device.Length != 0) {
+        Device = other.Device;
+      }
+      nodeStats_.Add(other.nodeStats_);
+      threadNames_.Add(other.threadNames_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Device = input.ReadString();
+            break;
+          }
+          case 18: {
+            nodeStats_.AddEntriesFrom(input, _repeated_nodeStats_codec);
+            break;
+          }
+          case 26: {
+            threadNames_.AddEntriesFrom(input, _map_threadNames_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  #endregion
+
 }
