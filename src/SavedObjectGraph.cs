@@ -154,6 +154,1999 @@ public sealed class SavedObjectGraph : pb::IMessage<SavedObjectGraph>
 
 #endregion
 
+
+  #region Messages
+  public sealed class SavedUserObject : pb::IMessage<SavedUserObject> {
+    private static readonly pb::MessageParser<SavedUserObject> _parser = new pb::MessageParser<SavedUserObject>(() => new SavedUserObject());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SavedUserObject> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedUserObject() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedUserObject(SavedUserObject other) : this() {
+      identifier_ = other.identifier_;
+      version_ = other.version_ != null ? other.version_.Clone() : null;
+      metadata_ = other.metadata_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedUserObject Clone() {
+      return new SavedUserObject(this);
+    }
+
+    public const int IdentifierFieldNumber = 1;
+    private string identifier_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Identifier {
+      get { return identifier_; }
+      set {
+        identifier_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int VersionFieldNumber = 2;
+    private global::Tensorboard.VersionDef version_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.VersionDef Version {
+      get { return version_; }
+      set {
+        version_ = value;
+      }
+    }
+
+    public const int MetadataFieldNumber = 3;
+    private string metadata_ = "";
+    [global::System.ObsoleteAttribute]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Metadata {
+      get { return metadata_; }
+      set {
+        metadata_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SavedUserObject);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SavedUserObject other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Identifier != other.Identifier) return false;
+      if (!object.Equals(Version, other.Version)) return false;
+      if (Metadata != other.Metadata) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Identifier.Length != 0) hash ^= Identifier.GetHashCode();
+      if (version_ != null) hash ^= Version.GetHashCode();
+      if (Metadata.Length != 0) hash ^= Metadata.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Identifier.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Identifier);
+      }
+      if (version_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Version);
+      }
+      if (Metadata.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(Metadata);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Identifier.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Identifier);
+      }
+      if (version_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Version);
+      }
+      if (Metadata.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Metadata);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SavedUserObject other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Identifier.Length != 0) {
+        Identifier = other.Identifier;
+      }
+      if (other.version_ != null) {
+        if (version_ == null) {
+          Version = new global::Tensorboard.VersionDef();
+        }
+        Version.MergeFrom(other.Version);
+      }
+      if (other.Metadata.Length != 0) {
+        Metadata = other.Metadata;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Identifier = input.ReadString();
+            break;
+          }
+          case 18: {
+            if (version_ == null) {
+              Version = new global::Tensorboard.VersionDef();
+            }
+            input.ReadMessage(Version);
+            break;
+          }
+          case 26: {
+            Metadata = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SavedAsset : pb::IMessage<SavedAsset> {
+    private static readonly pb::MessageParser<SavedAsset> _parser = new pb::MessageParser<SavedAsset>(() => new SavedAsset());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SavedAsset> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedAsset() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedAsset(SavedAsset other) : this() {
+      assetFileDefIndex_ = other.assetFileDefIndex_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedAsset Clone() {
+      return new SavedAsset(this);
+    }
+
+    public const int AssetFileDefIndexFieldNumber = 1;
+    private int assetFileDefIndex_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int AssetFileDefIndex {
+      get { return assetFileDefIndex_; }
+      set {
+        assetFileDefIndex_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SavedAsset);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SavedAsset other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AssetFileDefIndex != other.AssetFileDefIndex) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AssetFileDefIndex != 0) hash ^= AssetFileDefIndex.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (AssetFileDefIndex != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(AssetFileDefIndex);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (AssetFileDefIndex != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AssetFileDefIndex);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SavedAsset other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AssetFileDefIndex != 0) {
+        AssetFileDefIndex = other.AssetFileDefIndex;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            AssetFileDefIndex = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SavedFunction : pb::IMessage<SavedFunction> {
+    private static readonly pb::MessageParser<SavedFunction> _parser = new pb::MessageParser<SavedFunction>(() => new SavedFunction());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SavedFunction> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedFunction() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedFunction(SavedFunction other) : this() {
+      concreteFunctions_ = other.concreteFunctions_.Clone();
+      functionSpec_ = other.functionSpec_ != null ? other.functionSpec_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedFunction Clone() {
+      return new SavedFunction(this);
+    }
+
+    public const int ConcreteFunctionsFieldNumber = 1;
+    private static readonly pb::FieldCodec<string> _repeated_concreteFunctions_codec
+        = pb::FieldCodec.ForString(10);
+    private readonly pbc::RepeatedField<string> concreteFunctions_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<string> ConcreteFunctions {
+      get { return concreteFunctions_; }
+    }
+
+    public const int FunctionSpecFieldNumber = 2;
+    private global::Tensorboard.FunctionSpec functionSpec_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.FunctionSpec FunctionSpec {
+      get { return functionSpec_; }
+      set {
+        functionSpec_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SavedFunction);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SavedFunction other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!concreteFunctions_.Equals(other.concreteFunctions_)) return false;
+      if (!object.Equals(FunctionSpec, other.FunctionSpec)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= concreteFunctions_.GetHashCode();
+      if (functionSpec_ != null) hash ^= FunctionSpec.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      concreteFunctions_.WriteTo(output, _repeated_concreteFunctions_codec);
+      if (functionSpec_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(FunctionSpec);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += concreteFunctions_.CalculateSize(_repeated_concreteFunctions_codec);
+      if (functionSpec_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(FunctionSpec);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SavedFunction other) {
+      if (other == null) {
+        return;
+      }
+      concreteFunctions_.Add(other.concreteFunctions_);
+      if (other.functionSpec_ != null) {
+        if (functionSpec_ == null) {
+          FunctionSpec = new global::Tensorboard.FunctionSpec();
+        }
+        FunctionSpec.MergeFrom(other.FunctionSpec);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            concreteFunctions_.AddEntriesFrom(input, _repeated_concreteFunctions_codec);
+            break;
+          }
+          case 18: {
+            if (functionSpec_ == null) {
+              FunctionSpec = new global::Tensorboard.FunctionSpec();
+            }
+            input.ReadMessage(FunctionSpec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class CapturedTensor : pb::IMessage<CapturedTensor> {
+    private static readonly pb::MessageParser<CapturedTensor> _parser = new pb::MessageParser<CapturedTensor>(() => new CapturedTensor());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CapturedTensor> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CapturedTensor() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CapturedTensor(CapturedTensor other) : this() {
+      name_ = other.name_;
+      concreteFunction_ = other.concreteFunction_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CapturedTensor Clone() {
+      return new CapturedTensor(this);
+    }
+
+    public const int NameFieldNumber = 1;
+    private string name_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int ConcreteFunctionFieldNumber = 2;
+    private string concreteFunction_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string ConcreteFunction {
+      get { return concreteFunction_; }
+      set {
+        concreteFunction_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CapturedTensor);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CapturedTensor other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Name != other.Name) return false;
+      if (ConcreteFunction != other.ConcreteFunction) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
+      if (ConcreteFunction.Length != 0) hash ^= ConcreteFunction.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Name.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Name);
+      }
+      if (ConcreteFunction.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ConcreteFunction);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Name.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+      }
+      if (ConcreteFunction.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ConcreteFunction);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CapturedTensor other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Name.Length != 0) {
+        Name = other.Name;
+      }
+      if (other.ConcreteFunction.Length != 0) {
+        ConcreteFunction = other.ConcreteFunction;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Name = input.ReadString();
+            break;
+          }
+          case 18: {
+            ConcreteFunction = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SavedConcreteFunction : pb::IMessage<SavedConcreteFunction> {
+    private static readonly pb::MessageParser<SavedConcreteFunction> _parser = new pb::MessageParser<SavedConcreteFunction>(() => new SavedConcreteFunction());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SavedConcreteFunction> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedConcreteFunction() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedConcreteFunction(SavedConcreteFunction other) : this() {
+      boundInputs_ = other.boundInputs_.Clone();
+      canonicalizedInputSignature_ = other.canonicalizedInputSignature_ != null ? other.canonicalizedInputSignature_.Clone() : null;
+      outputSignature_ = other.outputSignature_ != null ? other.outputSignature_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedConcreteFunction Clone() {
+      return new SavedConcreteFunction(this);
+    }
+
+    public const int BoundInputsFieldNumber = 2;
+    private static readonly pb::FieldCodec<int> _repeated_boundInputs_codec
+        = pb::FieldCodec.ForInt32(18);
+    private readonly pbc::RepeatedField<int> boundInputs_ = new pbc::RepeatedField<int>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<int> BoundInputs {
+      get { return boundInputs_; }
+    }
+
+    public const int CanonicalizedInputSignatureFieldNumber = 3;
+    private global::Tensorboard.StructuredValue canonicalizedInputSignature_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.StructuredValue CanonicalizedInputSignature {
+      get { return canonicalizedInputSignature_; }
+      set {
+        canonicalizedInputSignature_ = value;
+      }
+    }
+
+    public const int OutputSignatureFieldNumber = 4;
+    private global::Tensorboard.StructuredValue outputSignature_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.StructuredValue OutputSignature {
+      get { return outputSignature_; }
+      set {
+        outputSignature_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SavedConcreteFunction);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SavedConcreteFunction other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!boundInputs_.Equals(other.boundInputs_)) return false;
+      if (!object.Equals(CanonicalizedInputSignature, other.CanonicalizedInputSignature)) return false;
+      if (!object.Equals(OutputSignature, other.OutputSignature)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= boundInputs_.GetHashCode();
+      if (canonicalizedInputSignature_ != null) hash ^= CanonicalizedInputSignature.GetHashCode();
+      if (outputSignature_ != null) hash ^= OutputSignature.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      boundInputs_.WriteTo(output, _repeated_boundInputs_codec);
+      if (canonicalizedInputSignature_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(CanonicalizedInputSignature);
+      }
+      if (outputSignature_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(OutputSignature);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += boundInputs_.CalculateSize(_repeated_boundInputs_codec);
+      if (canonicalizedInputSignature_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(CanonicalizedInputSignature);
+      }
+      if (outputSignature_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(OutputSignature);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SavedConcreteFunction other) {
+      if (other == null) {
+        return;
+      }
+      boundInputs_.Add(other.boundInputs_);
+      if (other.canonicalizedInputSignature_ != null) {
+        if (canonicalizedInputSignature_ == null) {
+          CanonicalizedInputSignature = new global::Tensorboard.StructuredValue();
+        }
+        CanonicalizedInputSignature.MergeFrom(other.CanonicalizedInputSignature);
+      }
+      if (other.outputSignature_ != null) {
+        if (outputSignature_ == null) {
+          OutputSignature = new global::Tensorboard.StructuredValue();
+        }
+        OutputSignature.MergeFrom(other.OutputSignature);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 18:
+          case 16: {
+            boundInputs_.AddEntriesFrom(input, _repeated_boundInputs_codec);
+            break;
+          }
+          case 26: {
+            if (canonicalizedInputSignature_ == null) {
+              CanonicalizedInputSignature = new global::Tensorboard.StructuredValue();
+            }
+            input.ReadMessage(CanonicalizedInputSignature);
+            break;
+          }
+          case 34: {
+            if (outputSignature_ == null) {
+              OutputSignature = new global::Tensorboard.StructuredValue();
+            }
+            input.ReadMessage(OutputSignature);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SavedBareConcreteFunction : pb::IMessage<SavedBareConcreteFunction> {
+    private static readonly pb::MessageParser<SavedBareConcreteFunction> _parser = new pb::MessageParser<SavedBareConcreteFunction>(() => new SavedBareConcreteFunction());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SavedBareConcreteFunction> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedBareConcreteFunction() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedBareConcreteFunction(SavedBareConcreteFunction other) : this() {
+      concreteFunctionName_ = other.concreteFunctionName_;
+      argumentKeywords_ = other.argumentKeywords_.Clone();
+      allowedPositionalArguments_ = other.allowedPositionalArguments_;
+      functionSpec_ = other.functionSpec_ != null ? other.functionSpec_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedBareConcreteFunction Clone() {
+      return new SavedBareConcreteFunction(this);
+    }
+
+    public const int ConcreteFunctionNameFieldNumber = 1;
+    private string concreteFunctionName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string ConcreteFunctionName {
+      get { return concreteFunctionName_; }
+      set {
+        concreteFunctionName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int ArgumentKeywordsFieldNumber = 2;
+    private static readonly pb::FieldCodec<string> _repeated_argumentKeywords_codec
+        = pb::FieldCodec.ForString(18);
+    private readonly pbc::RepeatedField<string> argumentKeywords_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<string> ArgumentKeywords {
+      get { return argumentKeywords_; }
+    }
+
+    public const int AllowedPositionalArgumentsFieldNumber = 3;
+    private long allowedPositionalArguments_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long AllowedPositionalArguments {
+      get { return allowedPositionalArguments_; }
+      set {
+        allowedPositionalArguments_ = value;
+      }
+    }
+
+    public const int FunctionSpecFieldNumber = 4;
+    private global::Tensorboard.FunctionSpec functionSpec_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.FunctionSpec FunctionSpec {
+      get { return functionSpec_; }
+      set {
+        functionSpec_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SavedBareConcreteFunction);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SavedBareConcreteFunction other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ConcreteFunctionName != other.ConcreteFunctionName) return false;
+      if(!argumentKeywords_.Equals(other.argumentKeywords_)) return false;
+      if (AllowedPositionalArguments != other.AllowedPositionalArguments) return false;
+      if (!object.Equals(FunctionSpec, other.FunctionSpec)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ConcreteFunctionName.Length != 0) hash ^= ConcreteFunctionName.GetHashCode();
+      hash ^= argumentKeywords_.GetHashCode();
+      if (AllowedPositionalArguments != 0L) hash ^= AllowedPositionalArguments.GetHashCode();
+      if (functionSpec_ != null) hash ^= FunctionSpec.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (ConcreteFunctionName.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ConcreteFunctionName);
+      }
+      argumentKeywords_.WriteTo(output, _repeated_argumentKeywords_codec);
+      if (AllowedPositionalArguments != 0L) {
+        output.WriteRawTag(24);
+        output.WriteInt64(AllowedPositionalArguments);
+      }
+      if (functionSpec_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(FunctionSpec);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (ConcreteFunctionName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ConcreteFunctionName);
+      }
+      size += argumentKeywords_.CalculateSize(_repeated_argumentKeywords_codec);
+      if (AllowedPositionalArguments != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(AllowedPositionalArguments);
+      }
+      if (functionSpec_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(FunctionSpec);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SavedBareConcreteFunction other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ConcreteFunctionName.Length != 0) {
+        ConcreteFunctionName = other.ConcreteFunctionName;
+      }
+      argumentKeywords_.Add(other.argumentKeywords_);
+      if (other.AllowedPositionalArguments != 0L) {
+        AllowedPositionalArguments = other.AllowedPositionalArguments;
+      }
+      if (other.functionSpec_ != null) {
+        if (functionSpec_ == null) {
+          FunctionSpec = new global::Tensorboard.FunctionSpec();
+        }
+        FunctionSpec.MergeFrom(other.FunctionSpec);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            ConcreteFunctionName = input.ReadString();
+            break;
+          }
+          case 18: {
+            argumentKeywords_.AddEntriesFrom(input, _repeated_argumentKeywords_codec);
+            break;
+          }
+          case 24: {
+            AllowedPositionalArguments = input.ReadInt64();
+            break;
+          }
+          case 34: {
+            if (functionSpec_ == null) {
+              FunctionSpec = new global::Tensorboard.FunctionSpec();
+            }
+            input.ReadMessage(FunctionSpec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SavedConstant : pb::IMessage<SavedConstant> {
+    private static readonly pb::MessageParser<SavedConstant> _parser = new pb::MessageParser<SavedConstant>(() => new SavedConstant());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SavedConstant> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedConstant() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedConstant(SavedConstant other) : this() {
+      operation_ = other.operation_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedConstant Clone() {
+      return new SavedConstant(this);
+    }
+
+    public const int OperationFieldNumber = 1;
+    private string operation_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Operation {
+      get { return operation_; }
+      set {
+        operation_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SavedConstant);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SavedConstant other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Operation != other.Operation) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Operation.Length != 0) hash ^= Operation.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Operation.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Operation);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Operation.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Operation);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SavedConstant other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Operation.Length != 0) {
+        Operation = other.Operation;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Operation = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SavedVariable : pb::IMessage<SavedVariable> {
+    private static readonly pb::MessageParser<SavedVariable> _parser = new pb::MessageParser<SavedVariable>(() => new SavedVariable());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SavedVariable> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedVariable() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedVariable(SavedVariable other) : this() {
+      dtype_ = other.dtype_;
+      shape_ = other.shape_ != null ? other.shape_.Clone() : null;
+      trainable_ = other.trainable_;
+      synchronization_ = other.synchronization_;
+      aggregation_ = other.aggregation_;
+      name_ = other.name_;
+      device_ = other.device_;
+      experimentalDistributedVariableComponents_ = other.experimentalDistributedVariableComponents_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedVariable Clone() {
+      return new SavedVariable(this);
+    }
+
+    public const int DtypeFieldNumber = 1;
+    private global::Tensorboard.DataType dtype_ = global::Tensorboard.DataType.DtInvalid;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.DataType Dtype {
+      get { return dtype_; }
+      set {
+        dtype_ = value;
+      }
+    }
+
+    public const int ShapeFieldNumber = 2;
+    private global::Tensorboard.TensorShapeProto shape_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.TensorShapeProto Shape {
+      get { return shape_; }
+      set {
+        shape_ = value;
+      }
+    }
+
+    public const int TrainableFieldNumber = 3;
+    private bool trainable_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Trainable {
+      get { return trainable_; }
+      set {
+        trainable_ = value;
+      }
+    }
+
+    public const int SynchronizationFieldNumber = 4;
+    private global::Tensorboard.VariableSynchronization synchronization_ = global::Tensorboard.VariableSynchronization.Auto;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.VariableSynchronization Synchronization {
+      get { return synchronization_; }
+      set {
+        synchronization_ = value;
+      }
+    }
+
+    public const int AggregationFieldNumber = 5;
+    private global::Tensorboard.VariableAggregation aggregation_ = global::Tensorboard.VariableAggregation.None;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.VariableAggregation Aggregation {
+      get { return aggregation_; }
+      set {
+        aggregation_ = value;
+      }
+    }
+
+    public const int NameFieldNumber = 6;
+    private string name_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int DeviceFieldNumber = 7;
+    private string device_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Device {
+      get { return device_; }
+      set {
+        device_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int ExperimentalDistributedVariableComponentsFieldNumber = 8;
+    private static readonly pb::FieldCodec<global::Tensorboard.SavedVariable> _repeated_experimentalDistributedVariableComponents_codec
+        = pb::FieldCodec.ForMessage(66, global::Tensorboard.SavedVariable.Parser);
+    private readonly pbc::RepeatedField<global::Tensorboard.SavedVariable> experimentalDistributedVariableComponents_ = new pbc::RepeatedField<global::Tensorboard.SavedVariable>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::Tensorboard.SavedVariable> ExperimentalDistributedVariableComponents {
+      get { return experimentalDistributedVariableComponents_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SavedVariable);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SavedVariable other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Dtype != other.Dtype) return false;
+      if (!object.Equals(Shape, other.Shape)) return false;
+      if (Trainable != other.Trainable) return false;
+      if (Synchronization != other.Synchronization) return false;
+      if (Aggregation != other.Aggregation) return false;
+      if (Name != other.Name) return false;
+      if (Device != other.Device) return false;
+      if(!experimentalDistributedVariableComponents_.Equals(other.experimentalDistributedVariableComponents_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Dtype != global::Tensorboard.DataType.DtInvalid) hash ^= Dtype.GetHashCode();
+      if (shape_ != null) hash ^= Shape.GetHashCode();
+      if (Trainable != false) hash ^= Trainable.GetHashCode();
+      if (Synchronization != global::Tensorboard.VariableSynchronization.Auto) hash ^= Synchronization.GetHashCode();
+      if (Aggregation != global::Tensorboard.VariableAggregation.None) hash ^= Aggregation.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
+      if (Device.Length != 0) hash ^= Device.GetHashCode();
+      hash ^= experimentalDistributedVariableComponents_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Dtype != global::Tensorboard.DataType.DtInvalid) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Dtype);
+      }
+      if (shape_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Shape);
+      }
+      if (Trainable != false) {
+        output.WriteRawTag(24);
+        output.WriteBool(Trainable);
+      }
+      if (Synchronization != global::Tensorboard.VariableSynchronization.Auto) {
+        output.WriteRawTag(32);
+        output.WriteEnum((int) Synchronization);
+      }
+      if (Aggregation != global::Tensorboard.VariableAggregation.None) {
+        output.WriteRawTag(40);
+        output.WriteEnum((int) Aggregation);
+      }
+      if (Name.Length != 0) {
+        output.WriteRawTag(50);
+        output.WriteString(Name);
+      }
+      if (Device.Length != 0) {
+        output.WriteRawTag(58);
+        output.WriteString(Device);
+      }
+      experimentalDistributedVariableComponents_.WriteTo(output, _repeated_experimentalDistributedVariableComponents_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Dtype != global::Tensorboard.DataType.DtInvalid) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Dtype);
+      }
+      if (shape_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Shape);
+      }
+      if (Trainable != false) {
+        size += 1 + 1;
+      }
+      if (Synchronization != global::Tensorboard.VariableSynchronization.Auto) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Synchronization);
+      }
+      if (Aggregation != global::Tensorboard.VariableAggregation.None) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Aggregation);
+      }
+      if (Name.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+      }
+      if (Device.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Device);
+      }
+      size += experimentalDistributedVariableComponents_.CalculateSize(_repeated_experimentalDistributedVariableComponents_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SavedVariable other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Dtype != global::Tensorboard.DataType.DtInvalid) {
+        Dtype = other.Dtype;
+      }
+      if (other.shape_ != null) {
+        if (shape_ == null) {
+          Shape = new global::Tensorboard.TensorShapeProto();
+        }
+        Shape.MergeFrom(other.Shape);
+      }
+      if (other.Trainable != false) {
+        Trainable = other.Trainable;
+      }
+      if (other.Synchronization != global::Tensorboard.VariableSynchronization.Auto) {
+        Synchronization = other.Synchronization;
+      }
+      if (other.Aggregation != global::Tensorboard.VariableAggregation.None) {
+        Aggregation = other.Aggregation;
+      }
+      if (other.Name.Length != 0) {
+        Name = other.Name;
+      }
+      if (other.Device.Length != 0) {
+        Device = other.Device;
+      }
+      experimentalDistributedVariableComponents_.Add(other.experimentalDistributedVariableComponents_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            Dtype = (global::Tensorboard.DataType) input.ReadEnum();
+            break;
+          }
+          case 18: {
+            if (shape_ == null) {
+              Shape = new global::Tensorboard.TensorShapeProto();
+            }
+            input.ReadMessage(Shape);
+            break;
+          }
+          case 24: {
+            Trainable = input.ReadBool();
+            break;
+          }
+          case 32: {
+            Synchronization = (global::Tensorboard.VariableSynchronization) input.ReadEnum();
+            break;
+          }
+          case 40: {
+            Aggregation = (global::Tensorboard.VariableAggregation) input.ReadEnum();
+            break;
+          }
+          case 50: {
+            Name = input.ReadString();
+            break;
+          }
+          case 58: {
+            Device = input.ReadString();
+            break;
+          }
+          case 66: {
+            experimentalDistributedVariableComponents_.AddEntriesFrom(input, _repeated_experimentalDistributedVariableComponents_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class FunctionSpec : pb::IMessage<FunctionSpec> {
+    private static readonly pb::MessageParser<FunctionSpec> _parser = new pb::MessageParser<FunctionSpec>(() => new FunctionSpec());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<FunctionSpec> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public FunctionSpec() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public FunctionSpec(FunctionSpec other) : this() {
+      fullargspec_ = other.fullargspec_ != null ? other.fullargspec_.Clone() : null;
+      isMethod_ = other.isMethod_;
+      inputSignature_ = other.inputSignature_ != null ? other.inputSignature_.Clone() : null;
+      jitCompile_ = other.jitCompile_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public FunctionSpec Clone() {
+      return new FunctionSpec(this);
+    }
+
+    public const int FullargspecFieldNumber = 1;
+    private global::Tensorboard.StructuredValue fullargspec_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.StructuredValue Fullargspec {
+      get { return fullargspec_; }
+      set {
+        fullargspec_ = value;
+      }
+    }
+
+    public const int IsMethodFieldNumber = 2;
+    private bool isMethod_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool IsMethod {
+      get { return isMethod_; }
+      set {
+        isMethod_ = value;
+      }
+    }
+
+    public const int InputSignatureFieldNumber = 5;
+    private global::Tensorboard.StructuredValue inputSignature_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.StructuredValue InputSignature {
+      get { return inputSignature_; }
+      set {
+        inputSignature_ = value;
+      }
+    }
+
+    public const int JitCompileFieldNumber = 6;
+    private global::Tensorboard.FunctionSpec.Types.JitCompile jitCompile_ = global::Tensorboard.FunctionSpec.Types.JitCompile.Default;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Tensorboard.FunctionSpec.Types.JitCompile JitCompile {
+      get { return jitCompile_; }
+      set {
+        jitCompile_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as FunctionSpec);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(FunctionSpec other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Fullargspec, other.Fullargspec)) return false;
+      if (IsMethod != other.IsMethod) return false;
+      if (!object.Equals(InputSignature, other.InputSignature)) return false;
+      if (JitCompile != other.JitCompile) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (fullargspec_ != null) hash ^= Fullargspec.GetHashCode();
+      if (IsMethod != false) hash ^= IsMethod.GetHashCode();
+      if (inputSignature_ != null) hash ^= InputSignature.GetHashCode();
+      if (JitCompile != global::Tensorboard.FunctionSpec.Types.JitCompile.Default) hash ^= JitCompile.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (fullargspec_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Fullargspec);
+      }
+      if (IsMethod != false) {
+        output.WriteRawTag(16);
+        output.WriteBool(IsMethod);
+      }
+      if (inputSignature_ != null) {
+        output.WriteRawTag(42);
+        output.WriteMessage(InputSignature);
+      }
+      if (JitCompile != global::Tensorboard.FunctionSpec.Types.JitCompile.Default) {
+        output.WriteRawTag(48);
+        output.WriteEnum((int) JitCompile);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (fullargspec_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Fullargspec);
+      }
+      if (IsMethod != false) {
+        size += 1 + 1;
+      }
+      if (inputSignature_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(InputSignature);
+      }
+      if (JitCompile != global::Tensorboard.FunctionSpec.Types.JitCompile.Default) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) JitCompile);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(FunctionSpec other) {
+      if (other == null) {
+        return;
+      }
+      if (other.fullargspec_ != null) {
+        if (fullargspec_ == null) {
+          Fullargspec = new global::Tensorboard.StructuredValue();
+        }
+        Fullargspec.MergeFrom(other.Fullargspec);
+      }
+      if (other.IsMethod != false) {
+        IsMethod = other.IsMethod;
+      }
+      if (other.inputSignature_ != null) {
+        if (inputSignature_ == null) {
+          InputSignature = new global::Tensorboard.StructuredValue();
+        }
+        InputSignature.MergeFrom(other.InputSignature);
+      }
+      if (other.JitCompile != global::Tensorboard.FunctionSpec.Types.JitCompile.Default) {
+        JitCompile = other.JitCompile;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (fullargspec_ == null) {
+              Fullargspec = new global::Tensorboard.StructuredValue();
+            }
+            input.ReadMessage(Fullargspec);
+            break;
+          }
+          case 16: {
+            IsMethod = input.ReadBool();
+            break;
+          }
+          case 42: {
+            if (inputSignature_ == null) {
+              InputSignature = new global::Tensorboard.StructuredValue();
+            }
+            input.ReadMessage(InputSignature);
+            break;
+          }
+          case 48: {
+            JitCompile = (global::Tensorboard.FunctionSpec.Types.JitCompile) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+
+    #region Nested types
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static class Types {
+      public enum JitCompile {
+        [pbr::OriginalName("DEFAULT")] Default = 0,
+        [pbr::OriginalName("ON")] On = 1,
+        [pbr::OriginalName("OFF")] Off = 2,
+      }
+
+    }
+    #endregion
+
+  }
+
+  public sealed class SavedResource : pb::IMessage<SavedResource> {
+    private static readonly pb::MessageParser<SavedResource> _parser = new pb::MessageParser<SavedResource>(() => new SavedResource());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SavedResource> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[11]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedResource() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedResource(SavedResource other) : this() {
+      device_ = other.device_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SavedResource Clone() {
+      return new SavedResource(this);
+    }
+
+    public const int DeviceFieldNumber = 1;
+    private string device_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Device {
+      get { return device_; }
+      set {
+        device_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SavedResource);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SavedResource other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Device != other.Device) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Device.Length != 0) hash ^= Device.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Device.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Device);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Device.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Device);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SavedResource other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Device.Length != 0) {
+        Device = other.Device;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Device = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class SaveableObject : pb::IMessage<SaveableObject> {
+    private static readonly pb::MessageParser<SaveableObject> _parser = new pb::MessageParser<SaveableObject>(() => new SaveableObject());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SaveableObject> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.SavedObjectGraphReflection.Descriptor.MessageTypes[12]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SaveableObject() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SaveableObject(SaveableObject other) : this() {
+      saveFunction_ = other.saveFunction_;
+      restoreFunction_ = other.restoreFunction_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SaveableObject Clone() {
+      return new SaveableObject(this);
+    }
+
+    public const int SaveFunctionFieldNumber = 2;
+    private int saveFunction_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int SaveFunction {
+      get { return saveFunction_; }
+      set {
+        saveFunction_ = value;
+      }
+    }
+
+    public const int RestoreFunctionFieldNumber = 3;
+    private int restoreFunction_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int RestoreFunction {
+      get { return restoreFunction_; }
+      set {
+        restoreFunction_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SaveableObject);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SaveableObject other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (SaveFunction != other.SaveFunction) return false;
+      if (RestoreFunction != other.RestoreFunction) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (SaveFunction != 0) hash ^= SaveFunction.GetHashCode();
+      if (RestoreFunction != 0) hash ^= RestoreFunction.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (SaveFunction != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(SaveFunction);
+      }
+      if (RestoreFunction != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(RestoreFunction);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (SaveFunction != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(SaveFunction);
+      }
+      if (RestoreFunction != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(RestoreFunction);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SaveableObject other) {
+      if (other == null) {
+        return;
+      }
+      if (other.SaveFunction != 0) {
+        SaveFunction = other.SaveFunction;
+      }
+      if (other.RestoreFunction != 0) {
+        RestoreFunction = other.RestoreFunction;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 16: {
+            SaveFunction = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            RestoreFunction = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  #endregion
+
 }
 
 #endregion Designer generated code
