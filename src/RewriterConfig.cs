@@ -1359,6 +1359,375 @@ namespace Tensorboard {
 
   #endregion
 
+
+  public static class RewriterConfigReflection {
+
+    #region Descriptor
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static RewriterConfigReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "Ci50ZW5zb3Jib2FyZC9jb21wYXQvcHJvdG8vcmV3cml0ZXJfY29uZmlnLnBy",
+            "b3RvEgt0ZW5zb3Jib2FyZBopdGVuc29yYm9hcmQvY29tcGF0L3Byb3RvL2F0",
+            "dHJfdmFsdWUucHJvdG8aLnRlbnNvcmJvYXJkL2NvbXBhdC9wcm90by92ZXJp",
+            "Zmllcl9jb25maWcucHJvdG8iOwoTQXV0b1BhcmFsbGVsT3B0aW9ucxIOCgZl",
+            "bmFibGUYASABKAgSFAoMbnVtX3JlcGxpY2FzGAIgASgFIisKFlNjb3BlZEFs",
+            "bG9jYXRvck9wdGlvbnMSEQoJZW5hYmxlX29wGAEgAygJIu8UCg5SZXdyaXRl",
+            "ckNvbmZpZxJEChVjcHVfbGF5b3V0X2NvbnZlcnNpb24YMiABKA4yJS50ZW5z",
+            "b3Jib2FyZC5SZXdyaXRlckNvbmZpZy5DcHVMYXlvdXQSPAoQbGF5b3V0X29w",
+            "dGltaXplchgBIAEoDjIiLnRlbnNvcmJvYXJkLlJld3JpdGVyQ29uZmlnLlRv",
+            "Z2dsZRI8ChBjb25zdGFudF9mb2xkaW5nGAMgASgOMiIudGVuc29yYm9hcmQu",
+            "UmV3cml0ZXJDb25maWcuVG9nZ2xlEj4KEnNoYXBlX29wdGltaXphdGlvbhgN",
+            "IAEoDjIiLnRlbnNvcmJvYXJkLlJld3JpdGVyQ29uZmlnLlRvZ2dsZRI1Cgly",
+            "ZW1hcHBpbmcYDiABKA4yIi50ZW5zb3Jib2FyZC5SZXdyaXRlckNvbmZpZy5U",
+            "b2dnbGUSRwobY29tbW9uX3N1YmdyYXBoX2VsaW1pbmF0aW9uGBggASgOMiIu",
+            "dGVuc29yYm9hcmQuUmV3cml0ZXJDb25maWcuVG9nZ2xlEkMKF2FyaXRobWV0",
+            "aWNfb3B0aW1pemF0aW9uGAcgASgOMiIudGVuc29yYm9hcmQuUmV3cml0ZXJD",
+            "b25maWcuVG9nZ2xlEkMKF2RlcGVuZGVuY3lfb3B0aW1pemF0aW9uGAggASgO",
+            "MiIudGVuc29yYm9hcmQuUmV3cml0ZXJDb25maWcuVG9nZ2xlEj0KEWxvb3Bf",
+            "b3B0aW1pemF0aW9uGAkgASgOMiIudGVuc29yYm9hcmQuUmV3cml0ZXJDb25m",
+            "aWcuVG9nZ2xlEkEKFWZ1bmN0aW9uX29wdGltaXphdGlvbhgKIAEoDjIiLnRl",
+            "bnNvcmJvYXJkLlJld3JpdGVyQ29uZmlnLlRvZ2dsZRI6Cg5kZWJ1Z19zdHJp",
+            "cHBlchgLIAEoDjIiLnRlbnNvcmJvYXJkLlJld3JpdGVyQ29uZmlnLlRvZ2ds",
+            "ZRIdChVkaXNhYmxlX21vZGVsX3BydW5pbmcYAiABKAgSSQodc2NvcGVkX2Fs",
+            "bG9jYXRvcl9vcHRpbWl6YXRpb24YDyABKA4yIi50ZW5zb3Jib2FyZC5SZXdy",
+            "aXRlckNvbmZpZy5Ub2dnbGUSRAoYcGluX3RvX2hvc3Rfb3B0aW1pemF0aW9u",
+            "GBIgASgOMiIudGVuc29yYm9hcmQuUmV3cml0ZXJDb25maWcuVG9nZ2xlEkMK",
+            "F2ltcGxlbWVudGF0aW9uX3NlbGVjdG9yGBYgASgOMiIudGVuc29yYm9hcmQu",
+            "UmV3cml0ZXJDb25maWcuVG9nZ2xlEkAKFGF1dG9fbWl4ZWRfcHJlY2lzaW9u",
+            "GBcgASgOMiIudGVuc29yYm9hcmQuUmV3cml0ZXJDb25maWcuVG9nZ2xlEkQK",
+            "GGF1dG9fbWl4ZWRfcHJlY2lzaW9uX21rbBgZIAEoDjIiLnRlbnNvcmJvYXJk",
+            "LlJld3JpdGVyQ29uZmlnLlRvZ2dsZRJEChhhdXRvX21peGVkX3ByZWNpc2lv",
+            "bl9jcHUYHSABKA4yIi50ZW5zb3Jib2FyZC5SZXdyaXRlckNvbmZpZy5Ub2dn",
+            "bGUSHgoWZGlzYWJsZV9tZXRhX29wdGltaXplchgTIAEoCBJBChV1c2VfcGx1",
+            "Z2luX29wdGltaXplcnMYHCABKA4yIi50ZW5zb3Jib2FyZC5SZXdyaXRlckNv",
+            "bmZpZy5Ub2dnbGUSUAoZbWV0YV9vcHRpbWl6ZXJfaXRlcmF0aW9ucxgMIAEo",
+            "DjItLnRlbnNvcmJvYXJkLlJld3JpdGVyQ29uZmlnLk51bUl0ZXJhdGlvbnNU",
+            "eXBlEhcKD21pbl9ncmFwaF9ub2RlcxgRIAEoBRI7CjNleHBlcmltZW50YWxf",
+            "ZGlzYWJsZV9jb21wcmVzc2VkX3RlbnNvcl9vcHRpbWl6YXRpb24YGiABKAgS",
+            "OwozZXhwZXJpbWVudGFsX2Rpc2FibGVfZm9sZGluZ19xdWFudGl6YXRpb25f",
+            "ZW11bGF0aW9uGBsgASgIEkMKE21lbW9yeV9vcHRpbWl6YXRpb24YBCABKA4y",
+            "Ji50ZW5zb3Jib2FyZC5SZXdyaXRlckNvbmZpZy5NZW1PcHRUeXBlEi8KJ21l",
+            "bW9yeV9vcHRpbWl6ZXJfdGFyZ2V0X25vZGVfbmFtZV9zY29wZRgGIAEoCRIh",
+            "ChltZXRhX29wdGltaXplcl90aW1lb3V0X21zGBQgASgDEjcKDWF1dG9fcGFy",
+            "YWxsZWwYBSABKAsyIC50ZW5zb3Jib2FyZC5BdXRvUGFyYWxsZWxPcHRpb25z",
+            "EiAKGGZhaWxfb25fb3B0aW1pemVyX2Vycm9ycxgVIAEoCBJCChVzY29wZWRf",
+            "YWxsb2NhdG9yX29wdHMYECABKAsyIy50ZW5zb3Jib2FyZC5TY29wZWRBbGxv",
+            "Y2F0b3JPcHRpb25zEhIKCm9wdGltaXplcnMYZCADKAkSTAoRY3VzdG9tX29w",
+            "dGltaXplcnMYyAEgAygLMjAudGVuc29yYm9hcmQuUmV3cml0ZXJDb25maWcu",
+            "Q3VzdG9tR3JhcGhPcHRpbWl6ZXISRQofaW50ZXJfb3B0aW1pemVyX3Zlcmlm",
+            "aWVyX2NvbmZpZxisAiABKAsyGy50ZW5zb3Jib2FyZC5WZXJpZmllckNvbmZp",
+            "ZxJHCiFwb3N0X29wdGltaXphdGlvbl92ZXJpZmllcl9jb25maWcYrQIgASgL",
+            "MhsudGVuc29yYm9hcmQuVmVyaWZpZXJDb25maWcazAEKFEN1c3RvbUdyYXBo",
+            "T3B0aW1pemVyEgwKBG5hbWUYASABKAkSWQoNcGFyYW1ldGVyX21hcBgCIAMo",
+            "CzJCLnRlbnNvcmJvYXJkLlJld3JpdGVyQ29uZmlnLkN1c3RvbUdyYXBoT3B0",
+            "aW1pemVyLlBhcmFtZXRlck1hcEVudHJ5GksKEVBhcmFtZXRlck1hcEVudHJ5",
+            "EgsKA2tleRgBIAEoCRIlCgV2YWx1ZRgCIAEoCzIWLnRlbnNvcmJvYXJkLkF0",
+            "dHJWYWx1ZToCOAEiZAoGVG9nZ2xlEgsKB0RFRkFVTFQQABIGCgJPThABEgcK",
+            "A09GRhACEg4KCkFHR1JFU1NJVkUQAxIVChFFWFBFUklNRU5UQUxfTUxJUhAE",
+            "EhUKEUVYUEVSSU1FTlRBTF9CT1RIEAUiSQoJQ3B1TGF5b3V0EhgKFE5PX0NP",
+            "TlZFUlNJT05fT05fQ1BVEAASEAoMTkNIV19UT19OSFdDEAESEAoMTkhXQ19U",
+            "T19OQ0hXEAIiPAoRTnVtSXRlcmF0aW9uc1R5cGUSFQoRREVGQVVMVF9OVU1f",
+            "SVRFUlMQABIHCgNPTkUQARIHCgNUV08QAiKfAQoKTWVtT3B0VHlwZRITCg9E",
+            "RUZBVUxUX01FTV9PUFQQABIOCgpOT19NRU1fT1BUEAESCgoGTUFOVUFMEAIS",
+            "FwoTU1dBUFBJTkdfSEVVUklTVElDUxAEEhwKGFJFQ09NUFVUQVRJT05fSEVV",
+            "UklTVElDUxAFEhkKFVNDSEVEVUxJTkdfSEVVUklTVElDUxAGEg4KCkhFVVJJ",
+            "U1RJQ1MQA2IGcHJvdG8z"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Tensorboard.AttrValueReflection.Descriptor, global::Tensorboard.VerifierConfigReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.AutoParallelOptions), global::Tensorboard.AutoParallelOptions.Parser, new[]{ "Enable", "NumReplicas" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.ScopedAllocatorOptions), global::Tensorboard.ScopedAllocatorOptions.Parser, new[]{ "EnableOp" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.RewriterConfig), global::Tensorboard.RewriterConfig.Parser, new[]{ "CpuLayoutConversion", "LayoutOptimizer", "ConstantFolding", "ShapeOptimization", "Remapping", "CommonSubgraphElimination", "ArithmeticOptimization", "DependencyOptimization", "LoopOptimization", "FunctionOptimization", "DebugStripper", "DisableModelPruning", "ScopedAllocatorOptimization", "PinToHostOptimization", "ImplementationSelector", "AutoMixedPrecision", "AutoMixedPrecisionMkl", "AutoMixedPrecisionCpu", "DisableMetaOptimizer", "UsePluginOptimizers", "MetaOptimizerIterations", "MinGraphNodes", "ExperimentalDisableCompressedTensorOptimization", "ExperimentalDisableFoldingQuantizationEmulation", "MemoryOptimization", "MemoryOptimizerTargetNodeNameScope", "MetaOptimizerTimeoutMs", "AutoParallel", "FailOnOptimizerErrors", "ScopedAllocatorOpts", "Optimizers", "CustomOptimizers", "InterOptimizerVerifierConfig", "PostOptimizationVerifierConfig" }, null, new[]{ typeof(global::Tensorboard.RewriterConfig.Types.Toggle), typeof(global::Tensorboard.RewriterConfig.Types.CpuLayout), typeof(global::Tensorboard.RewriterConfig.Types.NumIterationsType), typeof(global::Tensorboard.RewriterConfig.Types.MemOptType) }, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Tensorboard.RewriterConfig.Types.CustomGraphOptimizer), global::Tensorboard.RewriterConfig.Types.CustomGraphOptimizer.Parser, new[]{ "Name", "ParameterMap" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, })})
+          }));
+    }
+    #endregion
+
+  }
+  #region Messages
+  public sealed class AutoParallelOptions : pb::IMessage<AutoParallelOptions> {
+    private static readonly pb::MessageParser<AutoParallelOptions> _parser = new pb::MessageParser<AutoParallelOptions>(() => new AutoParallelOptions());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<AutoParallelOptions> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.RewriterConfigReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AutoParallelOptions() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AutoParallelOptions(AutoParallelOptions other) : this() {
+      enable_ = other.enable_;
+      numReplicas_ = other.numReplicas_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AutoParallelOptions Clone() {
+      return new AutoParallelOptions(this);
+    }
+
+    public const int EnableFieldNumber = 1;
+    private bool enable_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Enable {
+      get { return enable_; }
+      set {
+        enable_ = value;
+      }
+    }
+
+    public const int NumReplicasFieldNumber = 2;
+    private int numReplicas_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int NumReplicas {
+      get { return numReplicas_; }
+      set {
+        numReplicas_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as AutoParallelOptions);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(AutoParallelOptions other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Enable != other.Enable) return false;
+      if (NumReplicas != other.NumReplicas) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Enable != false) hash ^= Enable.GetHashCode();
+      if (NumReplicas != 0) hash ^= NumReplicas.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Enable != false) {
+        output.WriteRawTag(8);
+        output.WriteBool(Enable);
+      }
+      if (NumReplicas != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(NumReplicas);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Enable != false) {
+        size += 1 + 1;
+      }
+      if (NumReplicas != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(NumReplicas);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(AutoParallelOptions other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Enable != false) {
+        Enable = other.Enable;
+      }
+      if (other.NumReplicas != 0) {
+        NumReplicas = other.NumReplicas;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            Enable = input.ReadBool();
+            break;
+          }
+          case 16: {
+            NumReplicas = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class ScopedAllocatorOptions : pb::IMessage<ScopedAllocatorOptions> {
+    private static readonly pb::MessageParser<ScopedAllocatorOptions> _parser = new pb::MessageParser<ScopedAllocatorOptions>(() => new ScopedAllocatorOptions());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<ScopedAllocatorOptions> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tensorboard.RewriterConfigReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public ScopedAllocatorOptions() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public ScopedAllocatorOptions(ScopedAllocatorOptions other) : this() {
+      enableOp_ = other.enableOp_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public ScopedAllocatorOptions Clone() {
+      return new ScopedAllocatorOptions(this);
+    }
+
+    public const int EnableOpFieldNumber = 1;
+    private static readonly pb::FieldCodec<string> _repeated_enableOp_codec
+        = pb::FieldCodec.ForString(10);
+    private readonly pbc::RepeatedField<string> enableOp_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<string> EnableOp {
+      get { return enableOp_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as ScopedAllocatorOptions);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(ScopedAllocatorOptions other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!enableOp_.Equals(other.enableOp_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= enableOp_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      enableOp_.WriteTo(output, _repeated_enableOp_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += enableOp_.CalculateSize(_repeated_enableOp_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(ScopedAllocatorOptions other) {
+      if (other == null) {
+        return;
+      }
+      enableOp_.Add(other.enableOp_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            enableOp_.AddEntriesFrom(input, _repeated_enableOp_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  #endregion
+
 }
 
 #endregion Designer generated code
