@@ -76,10 +76,11 @@ namespace Tensorboard.Tests {
     }
 
     [Fact]
-    public void MapsOfConcreteFunctionsAndSaveablesMergeByKey() {
+    public void MapEntriesOfTheSameKeyAreReplacedWholeAndClonedDeeply() {
       var graph = new SavedObjectGraph { ConcreteFunctions = { ["f"] = new SavedConcreteFunction { BoundInputs = { 1 } } } };
       var node = new SavedObject { SaveableObjects = { ["v"] = new SaveableObject { SaveFunction = 1 } } };
       var parsedNode = SavedObject.Parser.ParseFrom(Check.Joined(node, new SavedObject { SaveableObjects = { ["v"] = new SaveableObject { RestoreFunction = 2 } } }));
+      // The later entry replaces the earlier value rather than merging into it.
       Assert.Equal(new SaveableObject { RestoreFunction = 2 }, parsedNode.SaveableObjects["v"]);
       var copy = graph.Clone();
       copy.ConcreteFunctions["f"].BoundInputs.Add(2);
