@@ -950,7 +950,7 @@ namespace Tensorboard {
       if (other.Name.Length != 0) {
         Name = other.Name;
       }
-      attr_.Add(other.attr_);
+      attr_.MergeFrom(other.attr_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 

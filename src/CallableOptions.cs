@@ -410,8 +410,8 @@ namespace Tensorboard {
         RunOptions.MergeFrom(other.RunOptions);
       }
       tensorConnection_.Add(other.tensorConnection_);
-      feedDevices_.Add(other.feedDevices_);
-      fetchDevices_.Add(other.fetchDevices_);
+      feedDevices_.MergeFrom(other.feedDevices_);
+      fetchDevices_.MergeFrom(other.fetchDevices_);
       if (other.FetchSkipSync != false) {
         FetchSkipSync = other.FetchSkipSync;
       }

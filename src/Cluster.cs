@@ -153,7 +153,7 @@ namespace Tensorboard {
       if (other.Name.Length != 0) {
         Name = other.Name;
       }
-      tasks_.Add(other.tasks_);
+      tasks_.MergeFrom(other.tasks_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 

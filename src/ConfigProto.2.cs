@@ -554,7 +554,7 @@ namespace Tensorboard {
       if (other == null) {
         return;
       }
-      deviceCount_.Add(other.deviceCount_);
+      deviceCount_.MergeFrom(other.deviceCount_);
       if (other.IntraOpParallelismThreads != 0) {
         IntraOpParallelismThreads = other.IntraOpParallelismThreads;
       }

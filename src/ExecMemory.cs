@@ -395,7 +395,7 @@ public sealed class ExecMemory : pb::IMessage<ExecMemory>
     if (other.AllocatorBytesInUse != 0L) {
       AllocatorBytesInUse = other.AllocatorBytesInUse;
     }
-    outputMemory_.Add(other.outputMemory_);
+    outputMemory_.MergeFrom(other.outputMemory_);
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
 

@@ -294,10 +294,9 @@ namespace Tensorboard {
             if (other.LatestEndMicros != 0L) {
                 LatestEndMicros = other.LatestEndMicros;
             }
-            // Map Add inserts each entry from other; a key already present here makes Add throw
-            // rather than overwrite.
-            acceleratorExecs_.Add(other.acceleratorExecs_);
-            cpuExecs_.Add(other.cpuExecs_);
+            // Map entries from other are inserted; a key already present here is overwritten.
+            acceleratorExecs_.MergeFrom(other.acceleratorExecs_);
+            cpuExecs_.MergeFrom(other.cpuExecs_);
             // Lists are appended, so merging the same profile twice keeps duplicate entries.
             memoryExecs_.Add(other.memoryExecs_);
             allocations_.Add(other.allocations_);

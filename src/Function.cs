@@ -358,12 +358,12 @@ namespace Tensorboard {
         }
         Signature.MergeFrom(other.Signature);
       }
-      attr_.Add(other.attr_);
-      argAttr_.Add(other.argAttr_);
-      resourceArgUniqueId_.Add(other.resourceArgUniqueId_);
+      attr_.MergeFrom(other.attr_);
+      argAttr_.MergeFrom(other.argAttr_);
+      resourceArgUniqueId_.MergeFrom(other.resourceArgUniqueId_);
       nodeDef_.Add(other.nodeDef_);
-      ret_.Add(other.ret_);
-      controlRet_.Add(other.controlRet_);
+      ret_.MergeFrom(other.ret_);
+      controlRet_.MergeFrom(other.controlRet_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -512,7 +512,7 @@ namespace Tensorboard {
           if (other == null) {
             return;
           }
-          attr_.Add(other.attr_);
+          attr_.MergeFrom(other.attr_);
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 

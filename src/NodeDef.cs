@@ -260,7 +260,7 @@ namespace Tensorboard {
       if (other.Device.Length != 0) {
         Device = other.Device;
       }
-      attr_.Add(other.attr_);
+      attr_.MergeFrom(other.attr_);
       if (other.experimentalDebugInfo_ != null) {
         if (experimentalDebugInfo_ == null) {
           ExperimentalDebugInfo = new global::Tensorboard.NodeDef.Types.ExperimentalDebugInfo();

@@ -433,11 +433,11 @@ namespace Tensorboard {
       if (other.Id != 0L) {
         Id = other.Id;
       }
-      inputs_.Add(other.inputs_);
-      inputShapes_.Add(other.inputShapes_);
-      outputs_.Add(other.outputs_);
-      outputShapes_.Add(other.outputShapes_);
-      srcOutputIndex_.Add(other.srcOutputIndex_);
+      inputs_.MergeFrom(other.inputs_);
+      inputShapes_.MergeFrom(other.inputShapes_);
+      outputs_.MergeFrom(other.outputs_);
+      outputShapes_.MergeFrom(other.outputShapes_);
+      srcOutputIndex_.MergeFrom(other.srcOutputIndex_);
       shape_.Add(other.shape_);
       opTypes_.Add(other.opTypes_);
       if (other.CanonicalDevice.Length != 0) {
@@ -457,8 +457,8 @@ namespace Tensorboard {
         }
         Trace.MergeFrom(other.Trace);
       }
-      attrs_.Add(other.attrs_);
-      execs_.Add(other.execs_);
+      attrs_.MergeFrom(other.attrs_);
+      execs_.MergeFrom(other.execs_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 

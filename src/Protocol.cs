@@ -377,9 +377,8 @@ namespace Tensorboard {
       if (other == null) {
         return;
       }
-      // Add refuses a key that is already present instead of overwriting it, so merging two
-      // dictionaries that share a key throws.
-      fields_.Add(other.fields_);
+      // Entries from other are inserted; a key that is already present is overwritten.
+      fields_.MergeFrom(other.fields_);
       _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 

@@ -1322,7 +1322,7 @@ namespace Tensorboard {
           if (other.Name.Length != 0) {
             Name = other.Name;
           }
-          parameterMap_.Add(other.parameterMap_);
+          parameterMap_.MergeFrom(other.parameterMap_);
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 

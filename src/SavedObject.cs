@@ -496,12 +496,12 @@ namespace Tensorboard {
       if (other == null) {
         return;
       }
-      // Repeated fields and map entries from the other message are appended after the existing
-      // ones.
+      // Repeated fields from the other message are appended after the existing ones; its map
+      // entries overwrite those with the same key.
       children_.Add(other.children_);
       dependencies_.Add(other.dependencies_);
       slotVariables_.Add(other.slotVariables_);
-      saveableObjects_.Add(other.saveableObjects_);
+      saveableObjects_.MergeFrom(other.saveableObjects_);
       // Only a non-empty value overwrites, so a merge can never reset RegisteredName back to
       // empty. RegisteredSaver below follows the same rule.
       if (other.RegisteredName.Length != 0) {

@@ -126,7 +126,7 @@ public sealed class SavedObjectGraph : pb::IMessage<SavedObjectGraph>
       return;
     }
     nodes_.Add(other.nodes_);
-    concreteFunctions_.Add(other.concreteFunctions_);
+    concreteFunctions_.MergeFrom(other.concreteFunctions_);
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
 

@@ -1638,7 +1638,7 @@ namespace Tensorboard
         Device = other.Device;
       }
       nodeStats_.Add(other.nodeStats_);
-      threadNames_.Add(other.threadNames_);
+      threadNames_.MergeFrom(other.threadNames_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 

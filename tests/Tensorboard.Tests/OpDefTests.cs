@@ -101,12 +101,17 @@ namespace Tensorboard.Tests {
       var twice = FunctionDef.Parser.ParseFrom(Check.Joined(function, new FunctionDef { Ret = { ["y"] = "b:0" } }));
       Assert.Single(twice.Ret);
       Assert.Equal("b:0", twice.Ret["y"]);
+      // MergeFrom lets the other message's entry win as well.
+      function.MergeFrom(twice);
+      Assert.Equal("b:0", function.Ret["y"]);
       // Map order does not matter for equality.
       var ab = new NodeDef { Attr = { ["a"] = new AttrValue { I = 1 }, ["b"] = new AttrValue { I = 2 } } };
       var ba = new NodeDef { Attr = { ["b"] = new AttrValue { I = 2 }, ["a"] = new AttrValue { I = 1 } } };
       Assert.Equal(ab, ba);
       Assert.Equal(ab.GetHashCode(), ba.GetHashCode());
       Assert.NotEqual(ab, new NodeDef { Attr = { ["a"] = new AttrValue { I = 1 }, ["b"] = new AttrValue { I = 3 } } });
+      ab.MergeFrom(new NodeDef { Attr = { ["a"] = new AttrValue { I = 5 } } });
+      Assert.Equal(5, ab.Attr["a"].I);
     }
   }
 }

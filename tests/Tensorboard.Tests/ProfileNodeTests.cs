@@ -71,6 +71,11 @@ namespace Tensorboard.Tests {
       var parsedExec = Check.RoundTrip(exec);
       Assert.True(parsedExec.AcceleratorExecs.ContainsKey(""));
       Assert.Equal(new ExecTime(), parsedExec.CpuExecs["/cpu:0"]);
+      // Merging replaces the entries of shared keys.
+      node.MergeFrom(new ProfileNode { Inputs = { [0] = 9 } });
+      Assert.Equal(9, node.Inputs[0]);
+      exec.MergeFrom(new ExecProfile { CpuExecs = { ["/cpu:0"] = new ExecTime { Times = { new Tuple() } } } });
+      Assert.Single(exec.CpuExecs["/cpu:0"].Times);
     }
   }
 }

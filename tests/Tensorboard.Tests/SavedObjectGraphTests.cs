@@ -85,6 +85,11 @@ namespace Tensorboard.Tests {
       var copy = graph.Clone();
       copy.ConcreteFunctions["f"].BoundInputs.Add(2);
       Assert.Single(graph.ConcreteFunctions["f"].BoundInputs);
+      // MergeFrom replaces the entry of a shared key as well.
+      node.MergeFrom(parsedNode);
+      Assert.Equal(new SaveableObject { RestoreFunction = 2 }, node.SaveableObjects["v"]);
+      graph.MergeFrom(copy);
+      Assert.Equal(2, graph.ConcreteFunctions["f"].BoundInputs.Count);
     }
   }
 }

@@ -100,6 +100,10 @@ namespace Tensorboard.Tests {
       // An empty sub-message is set and so is written, as its tag and a zero length.
       Assert.Equal(new byte[] { 50, 0 }, new ConfigProto { GpuOptions = new GPUOptions() }.ToByteArray());
       Assert.Equal(new ConfigProto(), ConfigProto.Parser.ParseFrom(new byte[0]));
+      // Merging replaces the count of a device that both sides hold.
+      var merged = new ConfigProto { DeviceCount = { ["GPU"] = 1 } };
+      merged.MergeFrom(new ConfigProto { DeviceCount = { ["GPU"] = 2 } });
+      Assert.Equal(2, merged.DeviceCount["GPU"]);
     }
 
     [Fact]

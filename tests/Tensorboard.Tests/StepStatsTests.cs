@@ -48,6 +48,9 @@ namespace Tensorboard.Tests {
       Assert.Equal(-512, parsed.DevStats[1].NodeStats[0].Memory[0].AllocationRecords[1].AllocBytes);
       Assert.Equal(new long[] { 7, 8 }, parsed.DevStats[1].NodeStats[0].MemoryStats.PersistentTensorAllocIds);
       Assert.Equal("main", parsed.DevStats[0].ThreadNames[1]);
+      // Merging replaces the name of a thread that both sides hold.
+      parsed.DevStats[0].MergeFrom(new DeviceStepStats { ThreadNames = { [1] = "worker" } });
+      Assert.Equal("worker", parsed.DevStats[0].ThreadNames[1]);
       Assert.Contains("\"allocatorBytesInUse\": \"96\"", stats.ToString());
     }
 

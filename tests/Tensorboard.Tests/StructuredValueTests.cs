@@ -40,6 +40,9 @@ namespace Tensorboard.Tests {
       Assert.Equal(-1, parsed.DictValue.Fields["named"].NamedTupleValue.Values[0].Value.TensorShapeValue.Dim[0].Size);
       Assert.Equal(DataType.DtInt64, parsed.DictValue.Fields["tuple"].TupleValue.Values[2].TensorDtypeValue);
       Assert.Equal(StructuredValue.KindOneofCase.NoneValue, parsed.DictValue.Fields["list"].ListValue.Values[2].KindCase);
+      // Merging a dict that shares a key replaces that entry.
+      dict.MergeFrom(new DictValue { Fields = { ["list"] = new StructuredValue { BoolValue = true } } });
+      Assert.True(dict.Fields["list"].BoolValue);
     }
 
     [Fact]
