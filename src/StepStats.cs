@@ -1672,6 +1672,159 @@ namespace Tensorboard
 
   }
 
+    /// <summary>
+    /// Holds per-device statistics for one step. Its only state is the device list plus any unknown
+    /// fields kept from parsing, and every method below handles exactly those two.
+    /// </summary>
+    public sealed class StepStats : pb::IMessage<StepStats>
+    {
+        /// <summary>
+        /// The factory gives each parse a fresh empty instance, so parsed data never lands in a
+        /// shared object.
+        /// </summary>
+        private static readonly pb::MessageParser<StepStats> _parser = new pb::MessageParser<StepStats>(() => new StepStats());
+        private pb::UnknownFieldSet _unknownFields;
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public static pb::MessageParser<StepStats> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public static pbr::MessageDescriptor Descriptor {
+            // The index picks the seventh message type of that file's descriptor and must match
+            // this message's position there.
+            get { return global::Tensorboard.StepStatsReflection.Descriptor.MessageTypes[6]; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+            get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public StepStats() {
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public StepStats(StepStats other) : this() {
+            // The clone gets its own list, so adding to or removing from the copy leaves the
+            // original's list unchanged.
+            devStats_ = other.devStats_.Clone();
+            _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public StepStats Clone() {
+            return new StepStats(this);
+        }
+
+        public const int DevStatsFieldNumber = 1;
+        /// <summary>
+        /// Tag 10 is field 1 with wire type 2 (length-delimited): (1 &lt;&lt; 3) | 2 = 10. It must
+        /// agree with DevStatsFieldNumber and with the case label in MergeFrom.
+        /// </summary>
+        private static readonly pb::FieldCodec<global::Tensorboard.DeviceStepStats> _repeated_devStats_codec
+            = pb::FieldCodec.ForMessage(10, global::Tensorboard.DeviceStepStats.Parser);
+        /// <summary>
+        /// The list is readonly and never null, and there is no setter, so callers change its
+        /// contents in place.
+        /// </summary>
+        private readonly pbc::RepeatedField<global::Tensorboard.DeviceStepStats> devStats_ = new pbc::RepeatedField<global::Tensorboard.DeviceStepStats>();
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public pbc::RepeatedField<global::Tensorboard.DeviceStepStats> DevStats {
+            get { return devStats_; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public override bool Equals(object other) {
+            return Equals(other as StepStats);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public bool Equals(StepStats other) {
+            // A null argument is never equal; the same reference short-circuits to true.
+            if (ReferenceEquals(other, null)) {
+                return false;
+            }
+            if (ReferenceEquals(other, this)) {
+                return true;
+            }
+            if (!devStats_.Equals(other.devStats_)) return false;
+            // Unknown fields count toward equality, so two messages with equal DevStats but
+            // different retained unknown bytes compare unequal.
+            return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public override int GetHashCode() {
+            // Unknown fields are mixed in only when present, which keeps the hash in line with
+            // Equals.
+            int hash = 1;
+            hash ^= devStats_.GetHashCode();
+            if (_unknownFields != null) {
+                hash ^= _unknownFields.GetHashCode();
+            }
+            return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public override string ToString() {
+            return pb::JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public void WriteTo(pb::CodedOutputStream output) {
+            // Known fields are written first, then retained unknown fields. CalculateSize must
+            // count exactly these bytes.
+            devStats_.WriteTo(output, _repeated_devStats_codec);
+            if (_unknownFields != null) {
+                _unknownFields.WriteTo(output);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public int CalculateSize() {
+            int size = 0;
+            // Each entry costs a tag, a length prefix and its body. For example, one 5-byte
+            // DeviceStepStats takes 1 + 1 + 5 = 7 bytes.
+            size += devStats_.CalculateSize(_repeated_devStats_codec);
+            if (_unknownFields != null) {
+                size += _unknownFields.CalculateSize();
+            }
+            return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public void MergeFrom(StepStats other) {
+            // Merging null is a no-op rather than an error.
+            if (other == null) {
+                return;
+            }
+            // Repeated fields append on merge, so merging twice duplicates the entries.
+            devStats_.Add(other.devStats_);
+            _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        public void MergeFrom(pb::CodedInputStream input) {
+            uint tag;
+            // ReadTag returns 0 at end of input, which ends the loop.
+            while ((tag = input.ReadTag()) != 0) {
+                switch (tag) {
+                    default:
+                        // Unrecognised tags are retained so that writing the message back out
+                        // preserves them.
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                        break;
+                    case 10: {
+                        devStats_.AddEntriesFrom(input, _repeated_devStats_codec);
+                        break;
+                    }
+                }
+            }
+        }
+    }
+
   #endregion
 
 }
